@@ -59,7 +59,7 @@ public class CatalogTests {
   /// text: the table is filled once, and no thread adds a key twice.
   /// </summary>
   [Fact]
-  public void FirstLookupFromManyThreadsFillsOnce() {
+  public async Task FirstLookupFromManyThreadsFillsOnce() {
     const int threads = 8;
     // Several fresh instances, because one start at once may not overlap the fills.
     for (int round = 0; round < 20; round++) {
@@ -71,7 +71,7 @@ public class CatalogTests {
           start.SignalAndWait();
           return catalog.GetString("Email");
         }, TaskCreationOptions.LongRunning);
-      Assert.All(Task.WhenAll(lookups).Result, text => Assert.Equal("Eメール", text));
+      Assert.All(await Task.WhenAll(lookups), text => Assert.Equal("Eメール", text));
     }
   }
 
