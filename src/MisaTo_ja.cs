@@ -461,7 +461,7 @@ public class MisaTo_ja : GNU.Gettext.GettextResourceSet {
           // This is another dialog filter, with 4 parts: description, pattern, description,
           // pattern. The value must keep ASCII "|" between the parts. A full-width vertical bar is
           // not treated as a filter separator.
-          t.Add("Library |*.dll|All files|*.*", @"ライブラリ｜*.dll|すべてのファイル｜*.*");
+          t.Add("Library |*.dll|All files|*.*", @"ライブラリ|*.dll|すべてのファイル|*.*");
           t.Add("License cert chain not verified.", @"ライセンス認証チェーンは検証されていません。");
           t.Add("License expired.", @"ライセンスが失効しました。");
           t.Add("List of personal available certificates", @"個人で利用可能な証明書一覧");

@@ -11,7 +11,7 @@ using Xunit;
 public class CatalogTests {
 
   /// <summary>
-  /// Plain, mnemonic, padded and multi-line ids give their Japanese text, a second
+  /// Plain, mnemonic, padded, multi-line and file-filter ids give their Japanese text, a second
   /// lookup still answers, and an id the catalog lacks comes back unchanged.
   /// </summary>
   [Fact]
@@ -22,6 +22,7 @@ public class CatalogTests {
     Assert.Equal("        オープンファイル", catalog.GetString("        open file"));
     Assert.Equal("\nあなたのMisaToは閉鎖され、更新されます。\n\n続けますか？",
         catalog.GetString("\nYour MisaTo is going to be closed and updated.\n\nDo you want to continue?"));
+    Assert.Equal("ライブラリ|*.dll|すべてのファイル|*.*", catalog.GetString("Library |*.dll|All files|*.*"));
     Assert.Equal("email", catalog.GetString("email"));
   }
 
