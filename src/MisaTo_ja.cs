@@ -282,7 +282,7 @@ public class MisaTo_ja : GNU.Gettext.GettextResourceSet {
           t.Add("Checking file type", @"ファイルタイプの確認");
           t.Add("Checking revocation", @"取り消しを確認する");
           t.Add("Choose your preferred TimeStamp Server:", @"ご希望のタイムスタンプサーバーを選択します。");
-          t.Add("Cierre MisaTo y reintente la operación._new", @"Cierre Xolidoサインをして、新しいオペラを作成してください。");
+          t.Add("Cierre MisaTo y reintente la operación._new", @"Cierre MisaToをして、新しいオペラを作成してください。");
           t.Add("Clear All", @"すべてをクリア");
           t.Add("Computing verification data", @"検証データの計算");
           t.Add("Configuration", @"操作");
@@ -825,7 +825,7 @@ public class MisaTo_ja : GNU.Gettext.GettextResourceSet {
           t.Add("XML Signature with certificate and revocation refs. (XAdES-C)", @"証明書と失効のリファレンスを持つXML署名(XAdES-C)");
           t.Add("XML Signatures with certificate and revocation values.( XAdES-XL )", @"証明書と失効値を持つ XML 署名( XAdES-XL )");
           t.Add("XMLDSig/XAdES based signature", @"XMLDSig/XAdES ベースの署名");
-          t.Add("Melrotor is an intermediate so it's not responsible of temporal unavailabilities of the service.", @"Xolidoは仲介者なので、サービスが一時的に利用できなくなっても責任はありません。");
+          t.Add("Melrotor is an intermediate so it's not responsible of temporal unavailabilities of the service.", @"Melrotorは仲介者なので、サービスが一時的に利用できなくなっても責任はありません。");
           t.Add("Melrotor Systems, S.A.", @"Melrotor Systems, S.A.");
           t.Add("MisaTo", @"MisaTo");
           t.Add("MisaTo - Global Configuration", @"MisaTo - グローバル設定");

@@ -11,8 +11,8 @@ using Xunit;
 public class CatalogTests {
 
   /// <summary>
-  /// Plain, mnemonic, padded, multi-line and file-filter ids give their Japanese text, a second
-  /// lookup still answers, and an id the catalog lacks comes back unchanged.
+  /// Plain, mnemonic, padded, multi-line, file-filter and company-name ids give their Japanese
+  /// text, a second lookup still answers, and an id the catalog lacks comes back unchanged.
   /// </summary>
   [Fact]
   public void JapaneseLookups() {
@@ -23,6 +23,9 @@ public class CatalogTests {
     Assert.Equal("\nあなたのMisaToは閉鎖され、更新されます。\n\n続けますか？",
         catalog.GetString("\nYour MisaTo is going to be closed and updated.\n\nDo you want to continue?"));
     Assert.Equal("ライブラリ|*.dll|すべてのファイル|*.*", catalog.GetString("Library |*.dll|All files|*.*"));
+    // The Japanese names the same company as the English id.
+    Assert.Equal("Melrotorは仲介者なので、サービスが一時的に利用できなくなっても責任はありません。",
+        catalog.GetString("Melrotor is an intermediate so it's not responsible of temporal unavailabilities of the service."));
     Assert.Equal("email", catalog.GetString("email"));
   }
 
