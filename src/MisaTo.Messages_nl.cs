@@ -43,9 +43,6 @@ namespace MisaTo {
                         // none exists. Entries are added to whatever table Table refers to at this
                         // point.
                         if (this.Table == null) this.Table = new System.Collections.Hashtable();
-                        // The local name shadows the field so the long run of Add calls below
-                        // reads as "Table.Add". Both names refer to the same Hashtable object.
-                        System.Collections.Hashtable Table = this.Table;
                         // Rule for every Add below: each key may appear only once in this method.
                         // A repeated key makes Add throw before TableInitialized is set, which
                         // leaves the table partly filled.
