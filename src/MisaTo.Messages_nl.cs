@@ -921,8 +921,7 @@ namespace MisaTo {
         /// change only their own copy.
         /// </summary>
         public static System.Collections.Hashtable GetMsgidPluralTable() {
-            System.Collections.Hashtable Table = new System.Collections.Hashtable();
-            return Table;
+            return new System.Collections.Hashtable();
         }
     }
 }

@@ -24,10 +24,8 @@ public class MisaTo_ja : GNU.Gettext.GettextResourceSet {
   public static Hashtable GetMsgidPluralTable() {
     // No ids are added here, so this catalog has no plural forms and every lookup goes through the
     // singular table filled in ReadResources.
-    Hashtable table = new Hashtable();
-
     // An empty table, never null, so callers can enumerate or query it without a null check.
-    return table;
+    return new Hashtable();
   }
 
   /// <summary>
